@@ -7,6 +7,7 @@ using System;
 using System.CodeDom.Compiler;
 using Grpc.Core;
 using pb = global::Google.Protobuf;
+using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 
 namespace Tobacco.Company.Grpc.Providers {
@@ -263,6 +264,637 @@ namespace Tobacco.Company.Grpc.Providers {
         }
       }
     }
+  }
+
+  public sealed class PurchaseStrategyResponse : pb::IMessage<PurchaseStrategyResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<PurchaseStrategyResponse> _parser = new pb::MessageParser<PurchaseStrategyResponse>(() => new PurchaseStrategyResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<PurchaseStrategyResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tobacco.Company.Grpc.Providers.PurchaseOrderReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PurchaseStrategyResponse() {
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PurchaseStrategyResponse(PurchaseStrategyResponse other) : this() {
+      switch (other.ResultCase) {
+        case ResultOneofCase.Empty:
+          Empty = other.Empty.Clone();
+          break;
+        case ResultOneofCase.Result:
+          Result = other.Result.Clone();
+          break;
+      }
+
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public PurchaseStrategyResponse Clone() {
+      return new PurchaseStrategyResponse(this);
+    }
+
+    /// <summary>Field number for the "Empty" field.</summary>
+    public const int EmptyFieldNumber = 1;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Grpc.Common.Empty Empty {
+      get { return resultCase_ == ResultOneofCase.Empty ? (global::Grpc.Common.Empty) result_ : null; }
+      set {
+        result_ = value;
+        resultCase_ = value == null ? ResultOneofCase.None : ResultOneofCase.Empty;
+      }
+    }
+
+    /// <summary>Field number for the "Result" field.</summary>
+    public const int ResultFieldNumber = 2;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public global::Tobacco.Company.Grpc.Providers.PurchaseStrategyResult Result {
+      get { return resultCase_ == ResultOneofCase.Result ? (global::Tobacco.Company.Grpc.Providers.PurchaseStrategyResult) result_ : null; }
+      set {
+        result_ = value;
+        resultCase_ = value == null ? ResultOneofCase.None : ResultOneofCase.Result;
+      }
+    }
+
+    private object result_;
+    /// <summary>Enum of possible cases for the "result" oneof.</summary>
+    public enum ResultOneofCase {
+      None = 0,
+      Empty = 1,
+      Result = 2,
+    }
+    private ResultOneofCase resultCase_ = ResultOneofCase.None;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public ResultOneofCase ResultCase {
+      get { return resultCase_; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void ClearResult() {
+      resultCase_ = ResultOneofCase.None;
+      result_ = null;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as PurchaseStrategyResponse);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(PurchaseStrategyResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(Empty, other.Empty)) return false;
+      if (!object.Equals(Result, other.Result)) return false;
+      if (ResultCase != other.ResultCase) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (resultCase_ == ResultOneofCase.Empty) hash ^= Empty.GetHashCode();
+      if (resultCase_ == ResultOneofCase.Result) hash ^= Result.GetHashCode();
+      hash ^= (int) resultCase_;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (resultCase_ == ResultOneofCase.Empty) {
+        output.WriteRawTag(10);
+        output.WriteMessage(Empty);
+      }
+      if (resultCase_ == ResultOneofCase.Result) {
+        output.WriteRawTag(18);
+        output.WriteMessage(Result);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (resultCase_ == ResultOneofCase.Empty) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Empty);
+      }
+      if (resultCase_ == ResultOneofCase.Result) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(Result);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(PurchaseStrategyResponse other) {
+      if (other == null) {
+        return;
+      }
+      switch (other.ResultCase) {
+        case ResultOneofCase.Empty:
+          if (Empty == null) {
+            Empty = new global::Grpc.Common.Empty();
+          }
+          Empty.MergeFrom(other.Empty);
+          break;
+        case ResultOneofCase.Result:
+          if (Result == null) {
+            Result = new global::Tobacco.Company.Grpc.Providers.PurchaseStrategyResult();
+          }
+          Result.MergeFrom(other.Result);
+          break;
+      }
+
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            global::Grpc.Common.Empty subBuilder = new global::Grpc.Common.Empty();
+            if (resultCase_ == ResultOneofCase.Empty) {
+              subBuilder.MergeFrom(Empty);
+            }
+            input.ReadMessage(subBuilder);
+            Empty = subBuilder;
+            break;
+          }
+          case 18: {
+            global::Tobacco.Company.Grpc.Providers.PurchaseStrategyResult subBuilder = new global::Tobacco.Company.Grpc.Providers.PurchaseStrategyResult();
+            if (resultCase_ == ResultOneofCase.Result) {
+              subBuilder.MergeFrom(Result);
+            }
+            input.ReadMessage(subBuilder);
+            Result = subBuilder;
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class HistoryProductCodesRequest : pb::IMessage<HistoryProductCodesRequest>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<HistoryProductCodesRequest> _parser = new pb::MessageParser<HistoryProductCodesRequest>(() => new HistoryProductCodesRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<HistoryProductCodesRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tobacco.Company.Grpc.Providers.PurchaseOrderReflection.Descriptor.MessageTypes[2]; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HistoryProductCodesRequest() {
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HistoryProductCodesRequest(HistoryProductCodesRequest other) : this() {
+      companyCode_ = other.companyCode_;
+      belongingMonth_ = other.belongingMonth_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HistoryProductCodesRequest Clone() {
+      return new HistoryProductCodesRequest(this);
+    }
+
+    /// <summary>Field number for the "CompanyCode" field.</summary>
+    public const int CompanyCodeFieldNumber = 1;
+    private string companyCode_ = "";
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CompanyCode {
+      get { return companyCode_; }
+      set {
+        companyCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "BelongingMonth" field.</summary>
+    public const int BelongingMonthFieldNumber = 2;
+    private long belongingMonth_;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public long BelongingMonth {
+      get { return belongingMonth_; }
+      set {
+        belongingMonth_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as HistoryProductCodesRequest);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(HistoryProductCodesRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CompanyCode != other.CompanyCode) return false;
+      if (BelongingMonth != other.BelongingMonth) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (CompanyCode.Length != 0) hash ^= CompanyCode.GetHashCode();
+      if (BelongingMonth != 0L) hash ^= BelongingMonth.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CompanyCode.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CompanyCode);
+      }
+      if (BelongingMonth != 0L) {
+        output.WriteRawTag(16);
+        output.WriteInt64(BelongingMonth);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (CompanyCode.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CompanyCode);
+      }
+      if (BelongingMonth != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(BelongingMonth);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(HistoryProductCodesRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.CompanyCode.Length != 0) {
+        CompanyCode = other.CompanyCode;
+      }
+      if (other.BelongingMonth != 0L) {
+        BelongingMonth = other.BelongingMonth;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            CompanyCode = input.ReadString();
+            break;
+          }
+          case 16: {
+            BelongingMonth = input.ReadInt64();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  public sealed class HistoryProductCodesResponse : pb::IMessage<HistoryProductCodesResponse>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<HistoryProductCodesResponse> _parser = new pb::MessageParser<HistoryProductCodesResponse>(() => new HistoryProductCodesResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<HistoryProductCodesResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tobacco.Company.Grpc.Providers.PurchaseOrderReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HistoryProductCodesResponse() {
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HistoryProductCodesResponse(HistoryProductCodesResponse other) : this() {
+      productCodes_ = other.productCodes_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public HistoryProductCodesResponse Clone() {
+      return new HistoryProductCodesResponse(this);
+    }
+
+    /// <summary>Field number for the "ProductCodes" field.</summary>
+    public const int ProductCodesFieldNumber = 1;
+    private static readonly pb::FieldCodec<string> _repeated_productCodes_codec
+        = pb::FieldCodec.ForString(10);
+    private readonly pbc::RepeatedField<string> productCodes_ = new pbc::RepeatedField<string>();
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<string> ProductCodes {
+      get { return productCodes_; }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as HistoryProductCodesResponse);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(HistoryProductCodesResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if(!productCodes_.Equals(other.productCodes_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      hash ^= productCodes_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      productCodes_.WriteTo(ref output, _repeated_productCodes_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      size += productCodes_.CalculateSize(_repeated_productCodes_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(HistoryProductCodesResponse other) {
+      if (other == null) {
+        return;
+      }
+      productCodes_.Add(other.productCodes_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            productCodes_.AddEntriesFrom(ref input, _repeated_productCodes_codec);
+            break;
+          }
+        }
+      }
+    }
+
   }
   #endregion
 }

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Tobacco.Automation.GrpcModels {
 
-  /// <summary>Holder for reflection information generated from AutomationSubmitData.proto</summary>
-  public static class AutomationSubmitDataReflection {
+  /// <summary>Holder for reflection information generated from models/SubmitDataModel.proto</summary>
+  public static class SubmitDataModelReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for AutomationSubmitData.proto</summary>
+    /// <summary>File descriptor for models/SubmitDataModel.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
@@ -21,25 +21,25 @@ namespace Tobacco.Automation.GrpcModels {
     /// Builds the file descriptor once from the embedded serialized schema. It depends on no other
     /// schema file, hence the empty dependency array.
     /// </summary>
-    static AutomationSubmitDataReflection() {
+    static SubmitDataModelReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "ChpBdXRvbWF0aW9uU3VibWl0RGF0YS5wcm90bxIbVG9iYWNjb0F1dG9tYXRp",
-            "b25TdWJtaXREYXRhIrYBCg1TdWJtaXRQcm9kdWN0EhMKC1Byb2R1Y3RDb2Rl",
-            "GAEgASgJEhMKC1Byb2R1Y3ROYW1lGAIgASgJEh4KFk9mZmljaWFsV2hvbGVz",
-            "YWxlUHJpY2UYAyABKAESFQoNUmVjb3ZlcnlQcmljZRgEIAEoARIZChFBdmFp",
-            "bGFibGVRdWFudGl0eRgFIAEoBRIVCg1PcmRlclF1YW50aXR5GAYgASgFEhIK",
-            "CkJveEJhckNvZGUYByABKAkivQEKClN1Ym1pdERhdGESEwoLQ29tcGFueUNv",
-            "ZGUYASABKAkSEgoKUGlja2VkVGltZRgCIAEoAxISCgpTdWJtaXRUaW1lGAMg",
-            "ASgDEh0KFUN1cnJlbnRBZ3JlZWRRdWFudGl0eRgEIAEoBRIVCg1SZWZlcmVu",
-            "Y2VEYXRlGAUgASgDEjwKCFByb2R1Y3RzGAYgAygLMiouVG9iYWNjb0F1dG9t",
-            "YXRpb25TdWJtaXREYXRhLlN1Ym1pdFByb2R1Y3RCIKoCHVRvYmFjY28uQXV0",
-            "b21hdGlvbi5HcnBjTW9kZWxzYgZwcm90bzM="));
+            "Chxtb2RlbHMvU3VibWl0RGF0YU1vZGVsLnByb3RvEhtUb2JhY2NvQXV0b21h",
+            "dGlvblN1Ym1pdERhdGEitgEKDVN1Ym1pdFByb2R1Y3QSEwoLUHJvZHVjdENv",
+            "ZGUYASABKAkSEwoLUHJvZHVjdE5hbWUYAiABKAkSHgoWT2ZmaWNpYWxXaG9s",
+            "ZXNhbGVQcmljZRgDIAEoARIVCg1SZWNvdmVyeVByaWNlGAQgASgBEhkKEUF2",
+            "YWlsYWJsZVF1YW50aXR5GAUgASgFEhUKDU9yZGVyUXVhbnRpdHkYBiABKAUS",
+            "EgoKQm94QmFyQ29kZRgHIAEoCSLCAQoPU3VibWl0RGF0YU1vZGVsEhMKC0Nv",
+            "bXBhbnlDb2RlGAEgASgJEhIKClBpY2tlZFRpbWUYAiABKAMSEgoKU3VibWl0",
+            "VGltZRgDIAEoAxIdChVDdXJyZW50QWdyZWVkUXVhbnRpdHkYBCABKAUSFQoN",
+            "UmVmZXJlbmNlRGF0ZRgFIAEoAxI8CghQcm9kdWN0cxgGIAMoCzIqLlRvYmFj",
+            "Y29BdXRvbWF0aW9uU3VibWl0RGF0YS5TdWJtaXRQcm9kdWN0QiCqAh1Ub2Jh",
+            "Y2NvLkF1dG9tYXRpb24uR3JwY01vZGVsc2IGcHJvdG8z"));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
           new pbr::FileDescriptor[] { },
           new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
             new pbr::GeneratedClrTypeInfo(typeof(global::Tobacco.Automation.GrpcModels.SubmitProduct), global::Tobacco.Automation.GrpcModels.SubmitProduct.Parser, new[]{ "ProductCode", "ProductName", "OfficialWholesalePrice", "RecoveryPrice", "AvailableQuantity", "OrderQuantity", "BoxBarCode" }, null, null, null, null),
-            new pbr::GeneratedClrTypeInfo(typeof(global::Tobacco.Automation.GrpcModels.SubmitData), global::Tobacco.Automation.GrpcModels.SubmitData.Parser, new[]{ "CompanyCode", "PickedTime", "SubmitTime", "CurrentAgreedQuantity", "ReferenceDate", "Products" }, null, null, null, null)
+            new pbr::GeneratedClrTypeInfo(typeof(global::Tobacco.Automation.GrpcModels.SubmitDataModel), global::Tobacco.Automation.GrpcModels.SubmitDataModel.Parser, new[]{ "CompanyCode", "PickedTime", "SubmitTime", "CurrentAgreedQuantity", "ReferenceDate", "Products" }, null, null, null, null)
           }));
     }
     #endregion
@@ -63,8 +63,8 @@ namespace Tobacco.Automation.GrpcModels {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
-      // Index 0 matches the first entry registered in AutomationSubmitDataReflection.
-      get { return global::Tobacco.Automation.GrpcModels.AutomationSubmitDataReflection.Descriptor.MessageTypes[0]; }
+      // Index 0 matches the first entry registered in SubmitDataModelReflection.
+      get { return global::Tobacco.Automation.GrpcModels.SubmitDataModelReflection.Descriptor.MessageTypes[0]; }
     }
 
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -411,6 +411,303 @@ namespace Tobacco.Automation.GrpcModels {
         }
       }
     }
+  }
+
+  public sealed class SubmitDataModel : pb::IMessage<SubmitDataModel>
+      , pb::IBufferMessage
+  {
+    private static readonly pb::MessageParser<SubmitDataModel> _parser = new pb::MessageParser<SubmitDataModel>(() => new SubmitDataModel());
+    private pb::UnknownFieldSet _unknownFields;
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pb::MessageParser<SubmitDataModel> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::Tobacco.Automation.GrpcModels.SubmitDataModelReflection.Descriptor.MessageTypes[1]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SubmitDataModel() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SubmitDataModel(SubmitDataModel other) : this() {
+      companyCode_ = other.companyCode_;
+      pickedTime_ = other.pickedTime_;
+      submitTime_ = other.submitTime_;
+      currentAgreedQuantity_ = other.currentAgreedQuantity_;
+      referenceDate_ = other.referenceDate_;
+      products_ = other.products_.Clone();
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public SubmitDataModel Clone() {
+      return new SubmitDataModel(this);
+    }
+
+    /// <summary>Field number for the "CompanyCode" field.</summary>
+    public const int CompanyCodeFieldNumber = 1;
+    private string companyCode_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public string CompanyCode {
+      get { return companyCode_; }
+      set {
+        companyCode_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "PickedTime" field.</summary>
+    public const int PickedTimeFieldNumber = 2;
+    private long pickedTime_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public long PickedTime {
+      get { return pickedTime_; }
+      set {
+        pickedTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "SubmitTime" field.</summary>
+    public const int SubmitTimeFieldNumber = 3;
+    private long submitTime_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public long SubmitTime {
+      get { return submitTime_; }
+      set {
+        submitTime_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "CurrentAgreedQuantity" field.</summary>
+    public const int CurrentAgreedQuantityFieldNumber = 4;
+    private int currentAgreedQuantity_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CurrentAgreedQuantity {
+      get { return currentAgreedQuantity_; }
+      set {
+        currentAgreedQuantity_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "ReferenceDate" field.</summary>
+    public const int ReferenceDateFieldNumber = 5;
+    private long referenceDate_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public long ReferenceDate {
+      get { return referenceDate_; }
+      set {
+        referenceDate_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "Products" field.</summary>
+    public const int ProductsFieldNumber = 6;
+    private static readonly pb::FieldCodec<global::Tobacco.Automation.GrpcModels.SubmitProduct> _repeated_products_codec
+        = pb::FieldCodec.ForMessage(50, global::Tobacco.Automation.GrpcModels.SubmitProduct.Parser);
+    private readonly pbc::RepeatedField<global::Tobacco.Automation.GrpcModels.SubmitProduct> products_ = new pbc::RepeatedField<global::Tobacco.Automation.GrpcModels.SubmitProduct>();
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public pbc::RepeatedField<global::Tobacco.Automation.GrpcModels.SubmitProduct> Products {
+      get { return products_; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override bool Equals(object other) {
+      return Equals(other as SubmitDataModel);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public bool Equals(SubmitDataModel other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (CompanyCode != other.CompanyCode) return false;
+      if (PickedTime != other.PickedTime) return false;
+      if (SubmitTime != other.SubmitTime) return false;
+      if (CurrentAgreedQuantity != other.CurrentAgreedQuantity) return false;
+      if (ReferenceDate != other.ReferenceDate) return false;
+      if(!products_.Equals(other.products_)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (CompanyCode.Length != 0) hash ^= CompanyCode.GetHashCode();
+      if (PickedTime != 0L) hash ^= PickedTime.GetHashCode();
+      if (SubmitTime != 0L) hash ^= SubmitTime.GetHashCode();
+      if (CurrentAgreedQuantity != 0) hash ^= CurrentAgreedQuantity.GetHashCode();
+      if (ReferenceDate != 0L) hash ^= ReferenceDate.GetHashCode();
+      hash ^= products_.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void WriteTo(pb::CodedOutputStream output) {
+      output.WriteRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+      if (CompanyCode.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(CompanyCode);
+      }
+      if (PickedTime != 0L) {
+        output.WriteRawTag(16);
+        output.WriteInt64(PickedTime);
+      }
+      if (SubmitTime != 0L) {
+        output.WriteRawTag(24);
+        output.WriteInt64(SubmitTime);
+      }
+      if (CurrentAgreedQuantity != 0) {
+        output.WriteRawTag(32);
+        output.WriteInt32(CurrentAgreedQuantity);
+      }
+      if (ReferenceDate != 0L) {
+        output.WriteRawTag(40);
+        output.WriteInt64(ReferenceDate);
+      }
+      products_.WriteTo(ref output, _repeated_products_codec);
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(ref output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public int CalculateSize() {
+      int size = 0;
+      if (CompanyCode.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(CompanyCode);
+      }
+      if (PickedTime != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(PickedTime);
+      }
+      if (SubmitTime != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(SubmitTime);
+      }
+      if (CurrentAgreedQuantity != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeInt32Size(CurrentAgreedQuantity);
+      }
+      if (ReferenceDate != 0L) {
+        size += 1 + pb::CodedOutputStream.ComputeInt64Size(ReferenceDate);
+      }
+      size += products_.CalculateSize(_repeated_products_codec);
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(SubmitDataModel other) {
+      if (other == null) {
+        return;
+      }
+      if (other.CompanyCode.Length != 0) {
+        CompanyCode = other.CompanyCode;
+      }
+      if (other.PickedTime != 0L) {
+        PickedTime = other.PickedTime;
+      }
+      if (other.SubmitTime != 0L) {
+        SubmitTime = other.SubmitTime;
+      }
+      if (other.CurrentAgreedQuantity != 0) {
+        CurrentAgreedQuantity = other.CurrentAgreedQuantity;
+      }
+      if (other.ReferenceDate != 0L) {
+        ReferenceDate = other.ReferenceDate;
+      }
+      products_.Add(other.products_);
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    public void MergeFrom(pb::CodedInputStream input) {
+      input.ReadRawMessage(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+    void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+      if ((tag & 7) == 4) {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            CompanyCode = input.ReadString();
+            break;
+          }
+          case 16: {
+            PickedTime = input.ReadInt64();
+            break;
+          }
+          case 24: {
+            SubmitTime = input.ReadInt64();
+            break;
+          }
+          case 32: {
+            CurrentAgreedQuantity = input.ReadInt32();
+            break;
+          }
+          case 40: {
+            ReferenceDate = input.ReadInt64();
+            break;
+          }
+          case 50: {
+            products_.AddEntriesFrom(ref input, _repeated_products_codec);
+            break;
+          }
+        }
+      }
+    }
+
   }
 
   #endregion
