@@ -1,4 +1,5 @@
 using Google.Protobuf;
+using Google.Protobuf.Reflection;
 using Grpc.Common;
 using Tobacco.Automation.GrpcModels;
 using Tobacco.Company.Grpc.Providers;
@@ -40,6 +41,18 @@ namespace Tobacco.Tests {
       var pickRecordPut = TobaccoCompanyPickRecordGrpcProvider.Descriptor.FindMethodByName("Put");
       Assert.Equal(typeof(SubmitDataModel), pickRecordPut.InputType.ClrType);
       Assert.Equal(typeof(Empty), pickRecordPut.OutputType.ClrType);
+    }
+
+    [Fact]
+    public void PurchaseOrderDescriptorRebuildsFromTheLibrarysDescriptors() {
+      var files = FileDescriptor.BuildFromByteStrings(new[] {
+        CommonReflection.Descriptor.SerializedData,
+        CompanyModelReflection.Descriptor.SerializedData,
+        PurchaseOrderModelReflection.Descriptor.SerializedData,
+        PurchaseOrderReflection.Descriptor.SerializedData,
+      });
+      var getPurchaseStrategy = files[3].Services[0].FindMethodByName("GetPurchaseStrategy");
+      Assert.Equal(CompanyCodeModel.Descriptor.FullName, getPurchaseStrategy.InputType.FullName);
     }
   }
 }

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Tobacco.Automation.GrpcModels {
 
-  /// <summary>Holder for reflection information generated from CompanyModel.proto</summary>
+  /// <summary>Holder for reflection information generated from models/CompanyModel.proto</summary>
   public static class CompanyModelReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for CompanyModel.proto</summary>
+    /// <summary>File descriptor for models/CompanyModel.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       get { return descriptor; }
     }
@@ -24,22 +24,22 @@ namespace Tobacco.Automation.GrpcModels {
     static CompanyModelReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "ChJDb21wYW55TW9kZWwucHJvdG8SGFRvYmFjY29BdXRvbWF0aW9uQ29tcGFu",
-            "eSInChBDb21wYW55Q29kZU1vZGVsEhMKC0NvbXBhbnlDb2RlGAEgASgJIikK",
-            "EUNvbXBhbnlDb2Rlc01vZGVsEhQKDENvbXBhbnlDb2RlcxgBIAMoCSI8ChBD",
-            "b21wYW55QmFzZU1vZGVsEhMKC0NvbXBhbnlDb2RlGAEgASgJEhMKC0NvbXBh",
-            "bnlOYW1lGAIgASgJIoIDCgxDb21wYW55TW9kZWwSEwoLQ29tcGFueUNvZGUY",
-            "ASABKAkSGwoTQ29tcGFueUFiYnJldmlhdGlvbhgCIAEoCRITCgtDb21wYW55",
-            "TmFtZRgDIAEoCRIWCg5BY2NvdW50TWFuYWdlchgEIAEoCRIPCgdBZGRyZXNz",
-            "GAUgASgJEhcKD0N1c3RvbWVyTWFuYWdlchgGIAEoCRIZChFDdXN0b21lclNo",
-            "b3J0Q29kZRgHIAEoCRITCgtMaWNlbnNlQ29kZRgIIAEoCRIZChFMaWNlbnNl",
-            "RXhwaXJ5RGF0ZRgJIAEoCRIWCg5NYXJrZXRDYXRlZ29yeRgKIAEoCRIXCg9N",
-            "YXJrZXRpbmdDZW50ZXIYCyABKAkSGwoTTWFya2V0aW5nRGVwYXJ0bWVudBgM",
-            "IAEoCRIWCg5SZXRhaWxDYXRlZ29yeRgNIAEoCRIUCgxDdXJyZW50R3JhZGUY",
-            "ESABKAkSFAoMQ3VycmVudExldmVsGBIgASgFEgwKBEFyZWEYEyABKAkiOAoT",
-            "Q29tcGFueUFjY291bnRNb2RlbBIPCgdBY2NvdW50GAEgASgJEhAKCFBhc3N3",
-            "b3JkGAIgASgJQiCqAh1Ub2JhY2NvLkF1dG9tYXRpb24uR3JwY01vZGVsc2IG",
-            "cHJvdG8z"));
+            "Chltb2RlbHMvQ29tcGFueU1vZGVsLnByb3RvEhhUb2JhY2NvQXV0b21hdGlv",
+            "bkNvbXBhbnkiJwoQQ29tcGFueUNvZGVNb2RlbBITCgtDb21wYW55Q29kZRgB",
+            "IAEoCSIpChFDb21wYW55Q29kZXNNb2RlbBIUCgxDb21wYW55Q29kZXMYASAD",
+            "KAkiPAoQQ29tcGFueUJhc2VNb2RlbBITCgtDb21wYW55Q29kZRgBIAEoCRIT",
+            "CgtDb21wYW55TmFtZRgCIAEoCSKCAwoMQ29tcGFueU1vZGVsEhMKC0NvbXBh",
+            "bnlDb2RlGAEgASgJEhsKE0NvbXBhbnlBYmJyZXZpYXRpb24YAiABKAkSEwoL",
+            "Q29tcGFueU5hbWUYAyABKAkSFgoOQWNjb3VudE1hbmFnZXIYBCABKAkSDwoH",
+            "QWRkcmVzcxgFIAEoCRIXCg9DdXN0b21lck1hbmFnZXIYBiABKAkSGQoRQ3Vz",
+            "dG9tZXJTaG9ydENvZGUYByABKAkSEwoLTGljZW5zZUNvZGUYCCABKAkSGQoR",
+            "TGljZW5zZUV4cGlyeURhdGUYCSABKAkSFgoOTWFya2V0Q2F0ZWdvcnkYCiAB",
+            "KAkSFwoPTWFya2V0aW5nQ2VudGVyGAsgASgJEhsKE01hcmtldGluZ0RlcGFy",
+            "dG1lbnQYDCABKAkSFgoOUmV0YWlsQ2F0ZWdvcnkYDSABKAkSFAoMQ3VycmVu",
+            "dEdyYWRlGBEgASgJEhQKDEN1cnJlbnRMZXZlbBgSIAEoBRIMCgRBcmVhGBMg",
+            "ASgJIjgKE0NvbXBhbnlBY2NvdW50TW9kZWwSDwoHQWNjb3VudBgBIAEoCRIQ",
+            "CghQYXNzd29yZBgCIAEoCUIgqgIdVG9iYWNjby5BdXRvbWF0aW9uLkdycGNN",
+            "b2RlbHNiBnByb3RvMw=="));
       // The file has no dependencies, and the type info order fixes the MessageTypes indexes used
       // by each message's Descriptor.
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
