@@ -80,12 +80,10 @@ namespace Tobacco.Company.Grpc.Providers {
     /// hashing and serialization.
     /// </summary>
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<PurchaseStrategyResult> Parser { get { return _parser; } }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
@@ -94,20 +92,17 @@ namespace Tobacco.Company.Grpc.Providers {
       get { return global::Tobacco.Company.Grpc.Providers.PurchaseOrderReflection.Descriptor.MessageTypes[0]; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public PurchaseStrategyResult() {
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public PurchaseStrategyResult(PurchaseStrategyResult other) : this() {
@@ -117,7 +112,6 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public PurchaseStrategyResult Clone() {
@@ -127,7 +121,6 @@ namespace Tobacco.Company.Grpc.Providers {
     /// <summary>Field number for the "PurchaseStrategy" field.</summary>
     public const int PurchaseStrategyFieldNumber = 1;
     private int purchaseStrategy_;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int PurchaseStrategy {
@@ -137,14 +130,12 @@ namespace Tobacco.Company.Grpc.Providers {
       }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as PurchaseStrategyResult);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(PurchaseStrategyResult other) {
@@ -160,7 +151,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return Equals(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
@@ -173,21 +163,18 @@ namespace Tobacco.Company.Grpc.Providers {
       return hash;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       // Delegates to InternalWriteTo through the buffer-based path.
       output.WriteRawMessage(this);
     }
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -202,7 +189,6 @@ namespace Tobacco.Company.Grpc.Providers {
       }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
@@ -220,7 +206,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return size;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(PurchaseStrategyResult other) {
@@ -236,13 +221,11 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -271,32 +254,27 @@ namespace Tobacco.Company.Grpc.Providers {
   {
     private static readonly pb::MessageParser<PurchaseStrategyResponse> _parser = new pb::MessageParser<PurchaseStrategyResponse>(() => new PurchaseStrategyResponse());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<PurchaseStrategyResponse> Parser { get { return _parser; } }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::Tobacco.Company.Grpc.Providers.PurchaseOrderReflection.Descriptor.MessageTypes[1]; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public PurchaseStrategyResponse() {
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public PurchaseStrategyResponse(PurchaseStrategyResponse other) : this() {
@@ -312,7 +290,6 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public PurchaseStrategyResponse Clone() {
@@ -321,7 +298,6 @@ namespace Tobacco.Company.Grpc.Providers {
 
     /// <summary>Field number for the "Empty" field.</summary>
     public const int EmptyFieldNumber = 1;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Grpc.Common.Empty Empty {
@@ -334,7 +310,6 @@ namespace Tobacco.Company.Grpc.Providers {
 
     /// <summary>Field number for the "Result" field.</summary>
     public const int ResultFieldNumber = 2;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public global::Tobacco.Company.Grpc.Providers.PurchaseStrategyResult Result {
@@ -353,14 +328,12 @@ namespace Tobacco.Company.Grpc.Providers {
       Result = 2,
     }
     private ResultOneofCase resultCase_ = ResultOneofCase.None;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public ResultOneofCase ResultCase {
       get { return resultCase_; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void ClearResult() {
@@ -368,14 +341,12 @@ namespace Tobacco.Company.Grpc.Providers {
       result_ = null;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as PurchaseStrategyResponse);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(PurchaseStrategyResponse other) {
@@ -391,7 +362,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return Equals(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
@@ -405,21 +375,18 @@ namespace Tobacco.Company.Grpc.Providers {
       return hash;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -436,7 +403,6 @@ namespace Tobacco.Company.Grpc.Providers {
       }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
@@ -453,7 +419,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return size;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(PurchaseStrategyResponse other) {
@@ -478,14 +443,12 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -528,32 +491,27 @@ namespace Tobacco.Company.Grpc.Providers {
   {
     private static readonly pb::MessageParser<HistoryProductCodesRequest> _parser = new pb::MessageParser<HistoryProductCodesRequest>(() => new HistoryProductCodesRequest());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HistoryProductCodesRequest> Parser { get { return _parser; } }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::Tobacco.Company.Grpc.Providers.PurchaseOrderReflection.Descriptor.MessageTypes[2]; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public HistoryProductCodesRequest() {
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public HistoryProductCodesRequest(HistoryProductCodesRequest other) : this() {
@@ -562,7 +520,6 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public HistoryProductCodesRequest Clone() {
@@ -572,7 +529,6 @@ namespace Tobacco.Company.Grpc.Providers {
     /// <summary>Field number for the "CompanyCode" field.</summary>
     public const int CompanyCodeFieldNumber = 1;
     private string companyCode_ = "";
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public string CompanyCode {
@@ -585,7 +541,6 @@ namespace Tobacco.Company.Grpc.Providers {
     /// <summary>Field number for the "BelongingMonth" field.</summary>
     public const int BelongingMonthFieldNumber = 2;
     private long belongingMonth_;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public long BelongingMonth {
@@ -595,14 +550,12 @@ namespace Tobacco.Company.Grpc.Providers {
       }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as HistoryProductCodesRequest);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(HistoryProductCodesRequest other) {
@@ -617,7 +570,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return Equals(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
@@ -630,21 +582,18 @@ namespace Tobacco.Company.Grpc.Providers {
       return hash;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -661,7 +610,6 @@ namespace Tobacco.Company.Grpc.Providers {
       }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
@@ -678,7 +626,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return size;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(HistoryProductCodesRequest other) {
@@ -694,14 +641,12 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
@@ -734,32 +679,27 @@ namespace Tobacco.Company.Grpc.Providers {
   {
     private static readonly pb::MessageParser<HistoryProductCodesResponse> _parser = new pb::MessageParser<HistoryProductCodesResponse>(() => new HistoryProductCodesResponse());
     private pb::UnknownFieldSet _unknownFields;
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<HistoryProductCodesResponse> Parser { get { return _parser; } }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pbr::MessageDescriptor Descriptor {
       get { return global::Tobacco.Company.Grpc.Providers.PurchaseOrderReflection.Descriptor.MessageTypes[3]; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     pbr::MessageDescriptor pb::IMessage.Descriptor {
       get { return Descriptor; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public HistoryProductCodesResponse() {
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public HistoryProductCodesResponse(HistoryProductCodesResponse other) : this() {
@@ -767,7 +707,6 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public HistoryProductCodesResponse Clone() {
@@ -779,21 +718,18 @@ namespace Tobacco.Company.Grpc.Providers {
     private static readonly pb::FieldCodec<string> _repeated_productCodes_codec
         = pb::FieldCodec.ForString(10);
     private readonly pbc::RepeatedField<string> productCodes_ = new pbc::RepeatedField<string>();
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public pbc::RepeatedField<string> ProductCodes {
       get { return productCodes_; }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override bool Equals(object other) {
       return Equals(other as HistoryProductCodesResponse);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public bool Equals(HistoryProductCodesResponse other) {
@@ -807,7 +743,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return Equals(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override int GetHashCode() {
@@ -819,21 +754,18 @@ namespace Tobacco.Company.Grpc.Providers {
       return hash;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public override string ToString() {
       return pb::JsonFormatter.ToDiagnosticString(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void WriteTo(pb::CodedOutputStream output) {
       output.WriteRawMessage(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
@@ -843,7 +775,6 @@ namespace Tobacco.Company.Grpc.Providers {
       }
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public int CalculateSize() {
@@ -855,7 +786,6 @@ namespace Tobacco.Company.Grpc.Providers {
       return size;
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(HistoryProductCodesResponse other) {
@@ -866,14 +796,12 @@ namespace Tobacco.Company.Grpc.Providers {
       _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public void MergeFrom(pb::CodedInputStream input) {
       input.ReadRawMessage(this);
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {

@@ -14,7 +14,6 @@ namespace Tobacco.Company.Grpc.Providers {
   {
     static readonly string __ServiceName = "TobaccoCompanyPickRecordGrpc.TobaccoCompanyPickRecordGrpcProvider";
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static void __Helper_SerializeMessage(global::Google.Protobuf.IMessage message, global::Grpc.Core.SerializationContext context)
     {
@@ -30,14 +29,12 @@ namespace Tobacco.Company.Grpc.Providers {
       context.Complete(global::Google.Protobuf.MessageExtensions.ToByteArray(message));
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static class __Helper_MessageCache<T>
     {
       public static readonly bool IsBufferMessage = global::System.Reflection.IntrospectionExtensions.GetTypeInfo(typeof(global::Google.Protobuf.IBufferMessage)).IsAssignableFrom(typeof(T));
     }
 
-    [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
     [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
     static T __Helper_DeserializeMessage<T>(global::Grpc.Core.DeserializationContext context, global::Google.Protobuf.MessageParser<T> parser) where T : global::Google.Protobuf.IMessage<T>
     {
@@ -74,58 +71,49 @@ namespace Tobacco.Company.Grpc.Providers {
     {
       /// <summary>Creates a new client for TobaccoCompanyPickRecordGrpcProvider</summary>
       /// <param name="channel">The channel to use to make remote calls.</param>
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public TobaccoCompanyPickRecordGrpcProviderClient(grpc::ChannelBase channel) : base(channel)
       {
       }
       /// <summary>Creates a new client for TobaccoCompanyPickRecordGrpcProvider that uses a custom <c>CallInvoker</c>.</summary>
       /// <param name="callInvoker">The callInvoker to use to make remote calls.</param>
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public TobaccoCompanyPickRecordGrpcProviderClient(grpc::CallInvoker callInvoker) : base(callInvoker)
       {
       }
       /// <summary>Protected parameterless constructor to allow creation of test doubles.</summary>
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       protected TobaccoCompanyPickRecordGrpcProviderClient() : base()
       {
       }
       /// <summary>Protected constructor to allow creation of configured clients.</summary>
       /// <param name="configuration">The client configuration.</param>
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       protected TobaccoCompanyPickRecordGrpcProviderClient(ClientBaseConfiguration configuration) : base(configuration)
       {
       }
 
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public virtual global::Grpc.Common.Empty Put(global::Tobacco.Automation.GrpcModels.SubmitDataModel request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return Put(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public virtual global::Grpc.Common.Empty Put(global::Tobacco.Automation.GrpcModels.SubmitDataModel request, grpc::CallOptions options)
       {
         return CallInvoker.BlockingUnaryCall(__Method_Put, null, options, request);
       }
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public virtual grpc::AsyncUnaryCall<global::Grpc.Common.Empty> PutAsync(global::Tobacco.Automation.GrpcModels.SubmitDataModel request, grpc::Metadata headers = null, global::System.DateTime? deadline = null, global::System.Threading.CancellationToken cancellationToken = default(global::System.Threading.CancellationToken))
       {
         return PutAsync(request, new grpc::CallOptions(headers, deadline, cancellationToken));
       }
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       public virtual grpc::AsyncUnaryCall<global::Grpc.Common.Empty> PutAsync(global::Tobacco.Automation.GrpcModels.SubmitDataModel request, grpc::CallOptions options)
       {
         return CallInvoker.AsyncUnaryCall(__Method_Put, null, options, request);
       }
       /// <summary>Creates a new instance of client from given <c>ClientBaseConfiguration</c>.</summary>
-      [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Written to be equal to non-generic case in order to reduce friction for users switching between ASP.NET Core 2.x and 3.x.")]
       [global::System.CodeDom.Compiler.GeneratedCode("grpc_csharp_plugin", null)]
       protected override TobaccoCompanyPickRecordGrpcProviderClient NewInstance(ClientBaseConfiguration configuration)
       {
